@@ -129,8 +129,9 @@ namespace x264
        {
             size.Hide(); duration.Hide();
            	DirectoryInfo profile_directory = new DirectoryInfo(System.Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + @"\Blaze\profiles\");
-            // GetFiles throws DirectoryNotFoundException when the profiles folder does not exist.
-            // The constructor creates the jobs folder but not this one.
+            // The profiles folder is created here, as the constructor creates the jobs folder,
+            // so that GetFiles finds it on a first start.
+            profile_directory.Create();
             xmlfiles = profile_directory.GetFiles("*.xml");
             string truncated_name_string;
             foreach( FileInfo file_ in xmlfiles)
@@ -141,12 +142,11 @@ namespace x264
                 profiles.Items.Add(truncated_name_string.Replace(".xml", ""));
             }
             // The "Default" entry is selected only when the scratchpad file exists. Otherwise
-            // index 0 is used, which throws when the profiles folder holds no xml files, because
-            // the list is then empty.
+            // index 0 is used, and an empty list selects nothing.
             if(File.Exists(System.Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + @"\Blaze\profiles\x264_dp_ _st_scratchpad_st_.xml"))
             {
                 profiles.SelectedIndex = profiles.Items.IndexOf("Default");
-            }else
+            }else if(profiles.Items.Count > 0)
             {
                 profiles.SelectedIndex = 0;
             }

@@ -120,6 +120,10 @@ namespace x264
         private System.Windows.Forms.NumericUpDown ipratio;
         private System.Windows.Forms.NumericUpDown chromaqpoffset;
         private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label55;
         private System.Windows.Forms.GroupBox ratecontrol_groupbox;
         private System.Windows.Forms.NumericUpDown bitratevariance;
         private System.Windows.Forms.Label label35;
