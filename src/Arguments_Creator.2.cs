@@ -287,8 +287,8 @@ namespace x264
 		            numberofslicesperframe.Value = 0;
 		            maxsizeofslices.Value = 0;
 		            maxsizeofslicesinmbs.Value = 0;
-		            min_quantizer.Value = 0; max_quantizer.Value = 0;
-		            delta_quantizer.Value = 0; chromaqpoffset.Value = 0;
+		            min_quantizer.Value = 10; max_quantizer.Value = 51;
+		            delta_quantizer.Value = 4; chromaqpoffset.Value = 0;
 		            vbvbuffersize.Value = 0; vbvmaxbitrate.Value = 0; 
 		            ipratio.Value = 1.4m; pbratio.Value = 1.3m;
 		            //----------------------
@@ -450,10 +450,10 @@ namespace x264
                     cabac_checkbox.Enabled = true;
                     weighted_prediction_for_bframes_checkbox.Enabled = true;
                     quantizermatrices.Enabled = true;
-                    // In this branch number_of_bframes is set to 0 and disabled, but it is then
-                    // re-enabled two statements later. bframe_bias is assigned 3.
-                    number_of_bframes.Value = 0; number_of_bframes.Enabled = false;
-                    bframe_bias.Value = 3;number_of_bframes.Enabled = true;
+                    // As in Main, number_of_bframes is set to 3 and bframe_bias to 0. The
+                    // B-frame count is disabled and then re-enabled two statements later.
+                    number_of_bframes.Value = 3; number_of_bframes.Enabled = false;
+                    bframe_bias.Value = 0;number_of_bframes.Enabled = true;
                     adaptive_bframes.SelectedIndex = 1; adaptive_bframes.Enabled = true;
                     bpyramid.SelectedIndex = 0; bpyramid.Enabled = true;
                     encodeinterlaced_checkbox.Enabled = true;

@@ -259,7 +259,11 @@ namespace x264
 
                 if (pass.Value == 1)
                 {
-                    arguments = arguments + "--bitrate " + bitrate.Value.ToString() + " ";
+                    // A bitrate of 0 is not bitrate mode: x264 keeps its own CRF default.
+                    if (bitrate.Value > 0)
+                    {
+                        arguments = arguments + "--bitrate " + bitrate.Value.ToString() + " ";
+                    }
                     // The pass count is stored with the job so the queue knows how many encoder
                     // runs to make.
                     passes = (int)pass.Value;
@@ -368,14 +372,17 @@ namespace x264
             {
                 if (extraiframes.Value.Equals(40) == false)
                 {
-                    // The reference-frame count is written only inside this branch. That happens
-                    // only when scene-cut detection is on and its threshold is not 40.
-                    arguments = arguments + "--scenecut " + extraiframes.Value.ToString() + " --ref " + referenceframes.Value.ToString() + " ";
+                    arguments = arguments + "--scenecut " + extraiframes.Value.ToString() + " ";
                 }
             }
             if (adaptiveiframedecision_checkbos.Checked == false)
             {
                 arguments = arguments + "--no-scenecut ";
+            }
+
+            if (referenceframes.Value.Equals(3) == false)
+            {
+                arguments = arguments + "--ref " + referenceframes.Value.ToString() + " ";
             }
 
             switch (pframeweightedprediction.SelectedIndex)

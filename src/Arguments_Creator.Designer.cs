@@ -2936,8 +2936,7 @@ namespace x264
         {
             GenericProfileOfx264Settings profile = new GenericProfileOfx264Settings();
 
-            FileInfo file = new FileInfo(profile_savedialog.FileName);
-            profile.Name = file.Name.Replace(".xml", "");
+            profile.Name = Path.GetFileName(profile_savedialog.FileName).Replace(".xml", "");
 
             DateTime time;
             long seconds;
@@ -2969,6 +2968,7 @@ namespace x264
             if (force_constant_qp.Enabled)
             {
                 profile.EncodingMode = 1;
+                profile.BitrateQuantizer = force_constant_qp.Value;
             }
 
             if (quality_based_vbr.Enabled)
