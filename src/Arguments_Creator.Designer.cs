@@ -3509,6 +3509,7 @@ namespace x264
                         lv.Items[index - 1].SubItems[i].Text = lv.Items[index].SubItems[i].Text;
                         lv.Items[index].SubItems[i].Text = second;
                     }
+                    lv.Items[index].Selected = false;
                     lv.Items[index - 1].Selected = true;
                     lv.Refresh();
                     lv.Focus();
@@ -3524,6 +3525,7 @@ namespace x264
                         lv.Items[index + 1].SubItems[i].Text = lv.Items[index].SubItems[i].Text;
                         lv.Items[index].SubItems[i].Text = second;
                     }
+                    lv.Items[index].Selected = false;
                     lv.Items[index + 1].Selected = true;
                     lv.Refresh();
                     lv.Focus();
