@@ -1,0 +1,74 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace x264.Tests
+{
+    public class ProfileTests : WindowTest
+    {
+        [Fact]
+        public void SavedProfilesLoadBackWhenPicked()
+        {
+            Open();
+            ChooseFile("openFileDialog3", "/tmp/frames.qp");
+            Assert.Equal("/tmp/frames.qp", Get<TextBox>("qpfile_address").Text);
+            foreach (int range in new[] { 24, 32 })
+            {
+                Get<NumericUpDown>("merange").Value = range;
+                ChooseFile("profile_savedialog", Path.Combine(ProfilesFolder, "range" + range + ".xml"));
+            }
+            Window.Dispose();
+
+            Open();
+            ComboBox profiles = Get<ComboBox>("profiles");
+            Assert.Equal(new[] { "range24", "range32" }, profiles.Items.Cast<string>().OrderBy(p => p));
+            foreach (int range in new[] { 24, 32, 24 })
+            {
+                profiles.SelectedIndex = profiles.Items.IndexOf("range" + range);
+                Assert.Equal(range, Value("merange"));
+            }
+            Assert.Equal("/tmp/frames.qp", Get<TextBox>("qpfile_address").Text);
+        }
+
+        [Fact]
+        public void ConstantQpProfileLoadsItsQpBack()
+        {
+            Open();
+            Get<CheckBox>("forceconstantqp_checkbox").Checked = true;
+            Get<NumericUpDown>("force_constant_qp").Value = 20;
+            ChooseFile("profile_savedialog", Path.Combine(ProfilesFolder, "qp.xml"));
+            Window.Dispose();
+
+            Open();
+            Assert.True(Get<CheckBox>("forceconstantqp_checkbox").Checked);
+            Assert.Equal(20, Value("force_constant_qp"));
+        }
+
+        [Fact]
+        public void UnreadableProfileIsReported()
+        {
+            Directory.CreateDirectory(ProfilesFolder);
+            File.WriteAllText(Path.Combine(ProfilesFolder, "broken.xml"), "<nothing");
+            Assert.Single(Answering(DialogResult.OK, () => Open()));
+            Assert.Equal(3, Value("referenceframes"));
+        }
+
+        [Fact]
+        public void ClosingSavesSettingsAndJobsThatTheNextStartRestores()
+        {
+            Open();
+            Get<NumericUpDown>("referenceframes").Value = 5;
+            Queue("a.y4m", "a.mkv");
+            Queue("b.y4m", "b.mkv");
+            Assert.Empty(Answering(DialogResult.OK, () => Window.Close()));
+            Assert.True(File.Exists(Path.Combine(ProfilesFolder, "x264_dp_ _st_scratchpad_st_.xml")));
+            Assert.Equal(new[] { "1", "2" }, Directory.GetFiles(JobsFolder).Select(Path.GetFileName).OrderBy(f => f));
+
+            Open();
+            Assert.Equal("Default", Get<ComboBox>("profiles").Text);
+            Assert.Equal(5, Value("referenceframes"));
+            Assert.Equal(new[] { "a.y4m", "b.y4m" }, Rows.Cast<ListViewItem>().Select(r => r.SubItems[1].Text).OrderBy(f => f));
+        }
+    }
+}
