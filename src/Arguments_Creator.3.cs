@@ -305,7 +305,8 @@ namespace x264
             }
 
             // Zero B-frames is written explicitly. Counts from 1 to 16 go through the checks
-            // below, and larger counts add no B-frame options at all.
+            // below (a count other than the default 3 is written), and larger counts add no
+            // B-frame options at all.
             if (number_of_bframes.Value.CompareTo(0) == 0)
             {
                 arguments = arguments + "--bframes " + number_of_bframes.Value.ToString() + " ";
@@ -316,7 +317,7 @@ namespace x264
                 if (number_of_bframes.Value.CompareTo(17) < 0)
                 {
                     //Preset Status Check
-                    if (number_of_bframes.Value.Equals(3))
+                    if (number_of_bframes.Value.Equals(3) == false)
                     {
                         if (presetstatus_trackbar.Value >= 1 || presetstatus_trackbar.Value <= 6)
                         {

@@ -56,6 +56,7 @@ namespace x264.Tests
             Assert.Equal(16, Value("referenceframes"));
             Assert.Equal(8, Value("number_of_bframes"));
             Assert.Equal(0, Index("partitions"));
+            Assert.Contains("--bframes 8 ", Queue("in.y4m", "out.mkv"));
 
             Get<NumericUpDown>("referenceframes").Value = 2;
             Click("presetsettings");
@@ -94,7 +95,7 @@ namespace x264.Tests
             Assert.Equal(3, Value("number_of_bframes"));
             Assert.Equal(0, Value("bframe_bias"));
             Assert.True(Get<CheckBox>("i88_checkbox").Checked);
-            Assert.Contains("--bframes 3 ", Queue("in.y4m", "out.mkv"));
+            Assert.DoesNotContain("--bframes", Queue("in.y4m", "out.mkv"));
         }
 
         [Fact]
