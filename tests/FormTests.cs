@@ -46,12 +46,17 @@ namespace x264.Tests
             Assert.Equal(4, Index("filename_output_extension"));
         }
 
+        private void ChoosePreset(int preset)
+        {
+            TrackBar trackbar = Get<TrackBar>("presetstatus_trackbar");
+            trackbar.Value = preset;
+            Raise(trackbar, "OnScroll", EventArgs.Empty);
+        }
+
         [Fact]
         public void PresetsApplyTheirControlsAndDefaultsResetToMedium()
         {
-            TrackBar trackbar = Get<TrackBar>("presetstatus_trackbar");
-            trackbar.Value = 7;
-            Raise(trackbar, "OnScroll", EventArgs.Empty);
+            ChoosePreset(7);
             Assert.Equal("Very Slow", Get<Label>("preset_status").Text);
             Assert.Equal(16, Value("referenceframes"));
             Assert.Equal(8, Value("number_of_bframes"));
@@ -64,7 +69,7 @@ namespace x264.Tests
 
             Click("defaultsettings");
             Assert.Equal("Medium", Get<Label>("preset_status").Text);
-            Assert.Equal(4, trackbar.Value);
+            Assert.Equal(4, Get<TrackBar>("presetstatus_trackbar").Value);
             Assert.Equal(3, Value("referenceframes"));
             Assert.Equal(3, Index("partitions"));
         }
@@ -72,9 +77,7 @@ namespace x264.Tests
         [Fact]
         public void MediumPresetKeepsTheDefaultQuantizers()
         {
-            TrackBar trackbar = Get<TrackBar>("presetstatus_trackbar");
-            trackbar.Value = 4;
-            Raise(trackbar, "OnScroll", EventArgs.Empty);
+            ChoosePreset(4);
             Assert.Equal(new decimal[] { 10, 51, 4 }, new[] { Value("min_quantizer"), Value("max_quantizer"), Value("delta_quantizer") });
             string arguments = Queue("in.y4m", "out.mkv");
             Assert.DoesNotContain("--qpmin", arguments);
