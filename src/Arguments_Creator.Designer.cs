@@ -3287,6 +3287,12 @@ namespace x264
             adaptivedct_checkbox.Checked = profile.AdaptiveDCT;
             ssimcalculation_calculation.Checked = profile.SSIMCalculation;
             quantizermatrices.Text = profile.QuantizerMatrix;
+            if (profile.QuantizerMatrixType > 2)
+            {
+                // A custom matrix file is added back to the list, as openfiledialog2_fileok adds it
+                quantizermatrices.Items.Add(profile.QuantizerMatrix);
+                profile.QuantizerMatrixType = quantizermatrices.Items.IndexOf(profile.QuantizerMatrix);
+            }
             quantizermatrices.SelectedIndex = profile.QuantizerMatrixType;
             deadzones_inter.Value = profile.DeadZoneInter;
             deadzones_intra.Value = profile.DeadZoneIntra;

@@ -59,6 +59,7 @@ namespace x264.Tests
         {
             Open();
             Get<NumericUpDown>("referenceframes").Value = 5;
+            ChooseFile("openFileDialog2", "/tmp/matrix.cfg");
             Queue("a.y4m", "a.mkv");
             Queue("b.y4m", "b.mkv");
             Assert.Empty(Answering(DialogResult.OK, () => Window.Close()));
@@ -68,6 +69,7 @@ namespace x264.Tests
             Open();
             Assert.Equal("Default", Get<ComboBox>("profiles").Text);
             Assert.Equal(5, Value("referenceframes"));
+            Assert.Equal("/tmp/matrix.cfg", Get<ComboBox>("quantizermatrices").Text);
             Assert.Equal(new[] { "a.y4m", "b.y4m" }, Rows.Cast<ListViewItem>().Select(r => r.SubItems[1].Text).OrderBy(f => f));
         }
     }
