@@ -2419,7 +2419,6 @@ namespace x264
             this.profile_savedialog.DefaultExt = "xml";
             this.profile_savedialog.Filter = "XML profiles (*.xml)|*.xml";
             this.profile_savedialog.Title = "Save profile";
-            this.profile_savedialog.FileOk += new System.ComponentModel.CancelEventHandler(this.profilesavedialog_fileok);
             // 
             // queue_menu
             // 
@@ -2926,7 +2925,12 @@ namespace x264
         private void Save_Click(object sender, EventArgs e)
         {
             profile_savedialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\Blaze\\profiles\\";
-            profile_savedialog.ShowDialog();
+            // Saved once the dialog has closed: while it is open, Mono disables the form and
+            // CreateProfile would read every rate control as disabled.
+            if (profile_savedialog.ShowDialog() == DialogResult.OK)
+            {
+                profilesavedialog_fileok(profile_savedialog, new CancelEventArgs());
+            }
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace x264.Tests
             foreach (int range in new[] { 24, 32 })
             {
                 Get<NumericUpDown>("merange").Value = range;
-                ChooseFile("profile_savedialog", Path.Combine(ProfilesFolder, "range" + range + ".xml"));
+                SaveProfile("range" + range);
             }
             Window.Dispose();
 
@@ -32,17 +32,29 @@ namespace x264.Tests
         }
 
         [Fact]
-        public void ConstantQpProfileLoadsItsQpBack()
+        public void RateControlSavedThroughTheDialogLoadsBackWhenPicked()
         {
             Open();
             Get<CheckBox>("forceconstantqp_checkbox").Checked = true;
             Get<NumericUpDown>("force_constant_qp").Value = 20;
-            ChooseFile("profile_savedialog", Path.Combine(ProfilesFolder, "qp.xml"));
+            SaveProfile("qp");
+            Get<CheckBox>("forceconstantqp_checkbox").Checked = false;
+            Get<NumericUpDown>("pass").Value = 2;
+            Get<NumericUpDown>("bitrate").Value = 300;
+            Get<TextBox>("stats_file").Text = "/tmp/two.stats";
+            SaveProfile("twopass");
+            SaveProfile(null);
+            Assert.Equal(new[] { "qp.xml", "twopass.xml" }, Directory.GetFiles(ProfilesFolder).Select(Path.GetFileName).OrderBy(f => f));
             Window.Dispose();
 
             Open();
+            ComboBox profiles = Get<ComboBox>("profiles");
+            profiles.SelectedIndex = profiles.Items.IndexOf("qp");
             Assert.True(Get<CheckBox>("forceconstantqp_checkbox").Checked);
             Assert.Equal(20, Value("force_constant_qp"));
+            profiles.SelectedIndex = profiles.Items.IndexOf("twopass");
+            Assert.Equal(new[] { 2m, 300m }, new[] { Value("pass"), Value("bitrate") });
+            Assert.Equal("/tmp/two.stats", Get<TextBox>("stats_file").Text);
         }
 
         [Fact]

@@ -83,6 +83,26 @@ namespace x264.Tests
             return captions;
         }
 
+        /// <summary>Clicks Save and, in the open dialog, types the profile's name and saves, or cancels when the name is null</summary>
+        protected void SaveProfile(string name)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (dialog != null)
+                {
+                    timer.Stop();
+                    dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = name;
+                    ((Button)(name == null ? dialog.CancelButton : dialog.AcceptButton)).PerformClick();
+                }
+            };
+            timer.Start();
+            Click("Save");
+            timer.Dispose();
+        }
+
         protected ListView.ListViewItemCollection Rows { get { return Get<ListView>("queue").Items; } }
 
         /// <summary>Queues a job through Done with the given names and returns its argument string</summary>
