@@ -41,6 +41,7 @@ namespace x264
                     Directory.CreateDirectory(Jobdirectory.FullName);
                 }
                 Jobxmlfiles = Jobdirectory.GetFiles();
+                Array.Sort(Jobxmlfiles, (first, second) => string.CompareOrdinal(first.Name, second.Name));
             }
             catch
             {

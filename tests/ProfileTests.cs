@@ -72,17 +72,20 @@ namespace x264.Tests
             Open();
             Get<NumericUpDown>("referenceframes").Value = 5;
             ChooseFile("openFileDialog2", "/tmp/matrix.cfg");
-            Queue("a.y4m", "a.mkv");
-            Queue("b.y4m", "b.mkv");
+            string[] inputs = { "a.y4m", "b.y4m", "c.y4m", "d.y4m", "e.y4m" };
+            foreach (string input in inputs)
+            {
+                Queue(input, input + ".mkv");
+            }
             Assert.Empty(Answering(DialogResult.OK, () => Window.Close()));
             Assert.True(File.Exists(Path.Combine(ProfilesFolder, "x264_dp_ _st_scratchpad_st_.xml")));
-            Assert.Equal(new[] { "1", "2" }, Directory.GetFiles(JobsFolder).Select(Path.GetFileName).OrderBy(f => f));
+            Assert.Equal(new[] { "1", "2", "3", "4", "5" }, Directory.GetFiles(JobsFolder).Select(Path.GetFileName).OrderBy(f => f));
 
             Open();
             Assert.Equal("Default", Get<ComboBox>("profiles").Text);
             Assert.Equal(5, Value("referenceframes"));
             Assert.Equal("/tmp/matrix.cfg", Get<ComboBox>("quantizermatrices").Text);
-            Assert.Equal(new[] { "a.y4m", "b.y4m" }, Rows.Cast<ListViewItem>().Select(r => r.SubItems[1].Text).OrderBy(f => f));
+            Assert.Equal(inputs, Rows.Cast<ListViewItem>().Select(r => r.SubItems[1].Text));
         }
     }
 }
