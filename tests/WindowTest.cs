@@ -65,6 +65,12 @@ namespace x264.Tests
         /// <summary>Runs an action that may open modal dialogs, answers each, and returns their captions</summary>
         protected static List<string> Answering(DialogResult answer, Action action)
         {
+            return Answering(form => form.DialogResult = answer, action);
+        }
+
+        /// <summary>Runs an action that may open modal dialogs, hands each to answer, and returns their captions</summary>
+        protected static List<string> Answering(Action<Form> answer, Action action)
+        {
             List<string> captions = new List<string>();
             Timer timer = new Timer();
             timer.Interval = 100;
@@ -73,7 +79,7 @@ namespace x264.Tests
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
                     captions.Add(form.Text);
-                    form.DialogResult = answer;
+                    answer(form);
                 }
             };
             timer.Start();
@@ -86,21 +92,11 @@ namespace x264.Tests
         /// <summary>Clicks Save and, in the open dialog, types the profile's name and saves, or cancels when the name is null</summary>
         protected void SaveProfile(string name)
         {
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += delegate
+            Answering(dialog =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                if (dialog != null)
-                {
-                    timer.Stop();
-                    dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = name;
-                    ((Button)(name == null ? dialog.CancelButton : dialog.AcceptButton)).PerformClick();
-                }
-            };
-            timer.Start();
-            Click("Save");
-            timer.Dispose();
+                dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = name;
+                ((Button)(name == null ? dialog.CancelButton : dialog.AcceptButton)).PerformClick();
+            }, () => Click("Save"));
         }
 
         protected ListView.ListViewItemCollection Rows { get { return Get<ListView>("queue").Items; } }
