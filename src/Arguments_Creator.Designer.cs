@@ -3136,6 +3136,7 @@ namespace x264
         /// </summary>
         private void LoadValuesIntoForm(GenericProfileOfx264Settings profile)
         {
+            forceconstantqp_checkbox.Checked = false;
             if (
                 ((profile.EncodingMode == 0 && profile.BitrateQuantizer.CompareTo(0) > 0 && profile.MaxNumberOfPasses.CompareTo(0) > 0) || (profile.EncodingMode >= 2 && profile.EncodingMode <= 8))
                 )

@@ -53,6 +53,7 @@ namespace x264.Tests
             Assert.True(Get<CheckBox>("forceconstantqp_checkbox").Checked);
             Assert.Equal(20, Value("force_constant_qp"));
             profiles.SelectedIndex = profiles.Items.IndexOf("twopass");
+            Assert.False(Get<CheckBox>("forceconstantqp_checkbox").Checked);
             Assert.Equal(new[] { 2m, 300m }, new[] { Value("pass"), Value("bitrate") });
             Assert.Equal("/tmp/two.stats", Get<TextBox>("stats_file").Text);
         }
