@@ -45,27 +45,9 @@ namespace x264
             }
             catch
             {
+                Jobxmlfiles = new FileInfo[0];
             }
             InitializeComponent();
-            // Without desktop composition the constructor returns here, before the glass margins,
-            // the Paint handler and the default combo selections are set. On such systems the
-            // controls keep their designer defaults.
-            if(!IsGlassEnabled())
-            {
-                return;
-            }
-            marg.Top = 120;//Top
-            marg.Left = 0;//Left
-            marg.Right = 0;//Right
-            marg.Bottom = 0;//Bottom
-            
-            this.Paint+=new PaintEventHandler(Form1_Paint);//Event handler
-            
-            // The extended frame must match marg.Top, because Form1_Paint fills exactly that
-            // height with black. Black is drawn as transparent glass by DWM, so a mismatch leaves
-            // an opaque band or an uncovered strip.
-            VistaApi.DwmExtendFrameIntoClientArea(this.Handle, ref marg);
-            
             //For Moving Form By using glass:
         	drag = false;
             startPoint = new Point(0, 0);
@@ -81,6 +63,23 @@ namespace x264
             partitions.SelectedIndex = 3;mealgorithm.SelectedIndex = 1;
             subpixelrefinement.SelectedIndex = 7; mvpredictionmode.SelectedIndex = 1;
             trellis.SelectedIndex = 1;
+            // Without desktop composition the constructor returns here, before the glass margins
+            // and the Paint handler are set.
+            if(!IsGlassEnabled())
+            {
+                return;
+            }
+            marg.Top = 120;//Top
+            marg.Left = 0;//Left
+            marg.Right = 0;//Right
+            marg.Bottom = 0;//Bottom
+            
+            this.Paint+=new PaintEventHandler(Form1_Paint);//Event handler
+            
+            // The extended frame must match marg.Top, because Form1_Paint fills exactly that
+            // height with black. Black is drawn as transparent glass by DWM, so a mismatch leaves
+            // an opaque band or an uncovered strip.
+            VistaApi.DwmExtendFrameIntoClientArea(this.Handle, ref marg);
         }
         //
         private bool IsGlassEnabled()
@@ -152,8 +151,7 @@ namespace x264
                 profiles.SelectedIndex = 0;
             }
             SetWindowTheme(queue.Handle, "explorer", null);
-            // Jobxmlfiles stays unassigned when the constructor's try block fails, and this loop
-            // then dereferences it.
+            // Jobxmlfiles is empty when the constructor's try block fails, so no job is restored.
             foreach( FileInfo file_ in Jobxmlfiles)
             {
                 Blaze.Queue queued_job = ObjectXMLSerializer<Blaze.Queue>.Load(file_.FullName, SerializedFormat.Document);
@@ -348,7 +346,7 @@ namespace x264
             		preset_status.Text = "Very Slow";
             		adaptive_bframes.SelectedIndex = 2;
             		number_of_bframes.Value = 8;
-            		mvpredictionmode.SelectedIndex = 2;
+            		mvpredictionmode.SelectedIndex = 3;
             		mealgorithm.SelectedIndex = 2;
 		            merange.Value = 24;
             		partitions.SelectedIndex = 0;
@@ -363,7 +361,7 @@ namespace x264
             		number_of_bframes.Value = 16;
             		adaptive_bframes.SelectedIndex = 2;
             		mvpredictionmode.SelectedIndex = 3;
-            		nofastpskip_checkbox.Checked = false;
+            		nofastpskip_checkbox.Checked = true;
             		mealgorithm.SelectedIndex = 4;
             	    merange.Value = 24;
             		partitions.SelectedIndex = 0;
@@ -531,7 +529,7 @@ namespace x264
        		switch(partitions.SelectedIndex)
        		{
        		// Index 0 locks every partition box in the checked state, except that i8x8 and
-       		// adaptive DCT are left off for every profile other than 2.
+       		// adaptive DCT are left off for profiles 0 and 1.
        		case 0: //All //4x4 enabled or options checked is already set inside 
        		{
        			if(profile.SelectedIndex == 0)
@@ -581,13 +579,13 @@ namespace x264
        			}
        			if(profile.SelectedIndex == 3)
        			{
-        		     adaptivedct_checkbox.Checked = false;
+        		     adaptivedct_checkbox.Checked = true;
                      adaptivedct_checkbox.Enabled = false;
                      i44_checkbox.Checked = true;
                      i44_checkbox.Enabled = false;
                      p44_checkbox.Checked = true;
                      p44_checkbox.Enabled = false;
-                     i88_checkbox.Checked = false;
+                     i88_checkbox.Checked = true;
                      i88_checkbox.Enabled = false;
                      p88_checkbox.Checked = true;
                      p88_checkbox.Enabled = false;

@@ -238,8 +238,8 @@ namespace x264
             if (bitrate.Enabled)
             {
                 // The bitrate is worked out from size and duration only when both boxes hold
-                // something other than their placeholder text. Otherwise the bitrate the user
-                // typed is used as is.
+                // something other than their placeholder text and the duration comes to more
+                // than zero seconds. Otherwise the bitrate the user typed is used as is.
                 if (bitrate_checkbox.Checked && !duration.Text.Equals("Duration (hh:mm:ss)") && !size.Text.Equals("Size (In MB)"))
                 {
                     DateTime dateandtime; 
@@ -254,7 +254,10 @@ namespace x264
                     // Target size in megabytes becomes kilobits per second: MB times 1024 gives
                     // kilobytes, times 8 gives kilobits, divided by seconds. For example, 700 MB
                     // over 01:30:00 (5400 s) gives 5734400 / 5400 = 1061 after truncation.
-                    bitrate.Value = (int)((sizeinmbs * 1024 * 8) / duration_s);
+                    if (duration_s > 0)
+                    {
+                        bitrate.Value = (int)((sizeinmbs * 1024 * 8) / duration_s);
+                    }
                 }
 
                 if (pass.Value == 1)
@@ -282,9 +285,9 @@ namespace x264
             }
             if (deblocking_checkbox.Checked)
             {
-                // A deblock pair is written only if at least one value is above zero. Zero or
-                // negative pairs add nothing.
-                if (deblocking_strength.Value > 0 || deblocking_threshhold.Value > 0)
+                // A deblock pair is written only if at least one value is not zero. A zero pair
+                // adds nothing.
+                if (deblocking_strength.Value != 0 || deblocking_threshhold.Value != 0)
                 {
                     arguments = arguments + "--deblock " + deblocking_strength.Value.ToString() + ":" + deblocking_threshhold.Value.ToString() + " ";
                 }
@@ -592,9 +595,9 @@ namespace x264
             }
 
             // The strength is written only when AQ is not off and the strength differs from 1.0.
-            // The control is also enabled or disabled here, as a side effect of clicking done.
+            // The control is also enabled while AQ is not off, as a side effect of clicking done.
             bool addaqstrength = adaptivequantizersmode.SelectedIndex != 0 && adaptivequantizersstrength.Value.Equals((decimal)1.0) == false;
-            adaptivequantizersstrength.Enabled = addaqstrength;
+            adaptivequantizersstrength.Enabled = adaptivequantizersmode.SelectedIndex != 0;
             if (addaqstrength)
             {
                 arguments = arguments + "--aq-strength " + adaptivequantizersstrength.Value.ToString() + " ";

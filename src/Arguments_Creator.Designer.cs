@@ -2960,7 +2960,11 @@ namespace x264
                         DateTime.TryParse(duration.Text, out time);
                         seconds = time.Hour * 60 * 60 + time.Minute * 60 + time.Second;
                         float.TryParse(size.Text, out size1);
-                        bitrate.Value = (int)(size1 * 1024 * 8 / seconds);
+                        if (seconds > 0)
+                        {
+                            bitrate.Value = (int)(size1 * 1024 * 8 / seconds);
+                        }
+                        profile.BitrateQuantizer = bitrate.Value;
                     }
                     else
                     {
@@ -2998,15 +3002,18 @@ namespace x264
                         {
                             profile.EncodingMode = 8;
                         }
-                        profile.BitrateQuantizer = bitrate.Value;
 
                         if (bitrate_checkbox.Checked && !duration.Text.Equals("Duration (hh:mm:ss)") && !size.Text.Equals("Size (In MB)"))
                         {
                             DateTime.TryParse(duration.Text, out time1);
                             seconds1 = time1.Hour * 60 * 60 + time1.Minute * 60 + time1.Second;
                             float.TryParse(size.Text, out size2);
-                            bitrate.Value = (int)(size2 * 1024 * 8 / seconds1);
+                            if (seconds1 > 0)
+                            {
+                                bitrate.Value = (int)(size2 * 1024 * 8 / seconds1);
+                            }
                         }
+                        profile.BitrateQuantizer = bitrate.Value;
                     }
                 }
             }
@@ -3093,7 +3100,7 @@ namespace x264
             profile.fullRange = fullrange_checkbox.Checked;
             profile.x264AdvancedSettings = true;
             profile.Lookahead = numberofframeslookahead.Value;
-            profile.NoMBTree = usembtree_checkbox.Checked;
+            profile.NoMBTree = !usembtree_checkbox.Checked;
 
             if (!threads.Value.Equals(0))
             {
@@ -3305,7 +3312,7 @@ namespace x264
             adaptivequantizersstrength.Value = profile.AQstrength;
             fullrange_checkbox.Checked = profile.fullRange;
             numberofframeslookahead.Value = profile.Lookahead;
-            usembtree_checkbox.Checked = profile.NoMBTree;
+            usembtree_checkbox.Checked = !profile.NoMBTree;
 
             if (profile.ThreadInput)
             {

@@ -83,6 +83,7 @@ namespace x264.Tests
             Assert.DoesNotContain("--qpmin", arguments);
             Assert.DoesNotContain("--qpmax", arguments);
             Assert.DoesNotContain("--qpstep", arguments);
+            Assert.True(Enabled("adaptivequantizersstrength"));
         }
 
         [Fact]
@@ -105,6 +106,9 @@ namespace x264.Tests
         public void PartitionsLockOrFreeTheirBoxes()
         {
             string[] boxes = { "i44_checkbox", "p44_checkbox", "i88_checkbox", "p88_checkbox", "b88_checkbox" };
+            Get<ComboBox>("partitions").SelectedIndex = 0;
+            Assert.All(boxes, b => Assert.True(Get<CheckBox>(b).Checked));
+            Assert.True(Get<CheckBox>("adaptivedct_checkbox").Checked);
             Get<ComboBox>("partitions").SelectedIndex = 1;
             Assert.All(boxes, b => Assert.False(Get<CheckBox>(b).Checked || Enabled(b)));
 
@@ -124,6 +128,8 @@ namespace x264.Tests
         {
             Get<ComboBox>("tune").SelectedIndex = 2;
             Assert.Equal(new decimal[] { 1, 1, 6 }, new[] { Value("deblocking_strength"), Value("deblocking_threshhold"), Value("referenceframes") });
+            Get<ComboBox>("tune").SelectedIndex = 3;
+            Assert.Contains("--deblock -2:-2 ", Queue("in.y4m", "out.mkv"));
             Get<ComboBox>("tune").SelectedIndex = 6;
             Assert.False(Enabled("deblocking_strength"));
 
@@ -180,6 +186,8 @@ namespace x264.Tests
 
             Get<TextBox>("size").Text = "700";
             Get<TextBox>("duration").Text = "01:30:00";
+            Assert.Contains("--bitrate 1061 ", Queue("in.y4m", "out.mkv"));
+            Get<TextBox>("duration").Text = "soon";
             Assert.Contains("--bitrate 1061 ", Queue("in.y4m", "out.mkv"));
         }
 

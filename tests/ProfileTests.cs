@@ -16,8 +16,10 @@ namespace x264.Tests
             foreach (int range in new[] { 24, 32 })
             {
                 Get<NumericUpDown>("merange").Value = range;
+                Get<CheckBox>("usembtree_checkbox").Checked = range == 24;
                 SaveProfile("range" + range);
             }
+            Assert.Contains("<NoMBTree>false</NoMBTree>", File.ReadAllText(Path.Combine(ProfilesFolder, "range24.xml")));
             Window.Dispose();
 
             Open();
@@ -27,6 +29,7 @@ namespace x264.Tests
             {
                 profiles.SelectedIndex = profiles.Items.IndexOf("range" + range);
                 Assert.Equal(range, Value("merange"));
+                Assert.Equal(range == 24, Get<CheckBox>("usembtree_checkbox").Checked);
             }
             Assert.Equal("/tmp/frames.qp", Get<TextBox>("qpfile_address").Text);
         }
@@ -56,6 +59,25 @@ namespace x264.Tests
             Assert.False(Get<CheckBox>("forceconstantqp_checkbox").Checked);
             Assert.Equal(new[] { 2m, 300m }, new[] { Value("pass"), Value("bitrate") });
             Assert.Equal("/tmp/two.stats", Get<TextBox>("stats_file").Text);
+        }
+
+        [Fact]
+        public void SizeAndDurationAreSavedAsTheirBitrate()
+        {
+            Open();
+            Get<CheckBox>("bitrate_checkbox").Checked = true;
+            Get<TextBox>("size").Text = "700";
+            Get<TextBox>("duration").Text = "01:30:00";
+            SaveProfile("single");
+            Get<NumericUpDown>("pass").Value = 2;
+            Get<TextBox>("size").Text = "350";
+            SaveProfile("double");
+            Get<TextBox>("duration").Text = "soon";
+            SaveProfile("undated");
+            foreach (string[] saved in new[] { new[] { "single", "1061" }, new[] { "double", "530" }, new[] { "undated", "530" } })
+            {
+                Assert.Contains("<BitrateQuantizer>" + saved[1] + "</BitrateQuantizer>", File.ReadAllText(Path.Combine(ProfilesFolder, saved[0] + ".xml")));
+            }
         }
 
         [Fact]
