@@ -2964,12 +2964,8 @@ namespace x264
                         {
                             bitrate.Value = (int)(size1 * 1024 * 8 / seconds);
                         }
-                        profile.BitrateQuantizer = bitrate.Value;
                     }
-                    else
-                    {
-                        profile.BitrateQuantizer = bitrate.Value;
-                    }
+                    profile.BitrateQuantizer = bitrate.Value;
                 }
             }
 
