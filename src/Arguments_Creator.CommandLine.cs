@@ -19,72 +19,72 @@ namespace x264
                 case 0:
                     deblocking_checkbox.Checked = true;
                     deblocking_strength.Value = 0;
-                    deblocking_threshhold.Value = 0;
+                    deblocking_threshold.Value = 0;
                     cabac_checkbox.Checked = true;
                     referenceframes.Value = 3;
                     deblocking_strength.Enabled = true;
-                    deblocking_threshhold.Enabled = true;
+                    deblocking_threshold.Enabled = true;
                     break;
                 case 1:
                     deblocking_checkbox.Checked = true;
                     deblocking_strength.Value = -1;
-                    deblocking_threshhold.Value = -1;
+                    deblocking_threshold.Value = -1;
                     cabac_checkbox.Checked = true;
                     referenceframes.Value = 3;
                     deblocking_strength.Enabled = true;
-                    deblocking_threshhold.Enabled = true;
+                    deblocking_threshold.Enabled = true;
                     break;
                 case 2:
                     deblocking_checkbox.Checked = true;
                     deblocking_strength.Value = 1;
-                    deblocking_threshhold.Value = 1;
+                    deblocking_threshold.Value = 1;
                     cabac_checkbox.Checked = true;
                     referenceframes.Value = 6;
                     deblocking_strength.Enabled = true;
-                    deblocking_threshhold.Enabled = true;
+                    deblocking_threshold.Enabled = true;
                     break;
                 case 3:
                     deblocking_checkbox.Checked = true;
                     deblocking_strength.Value = -2;
-                    deblocking_threshhold.Value = -2;
+                    deblocking_threshold.Value = -2;
                     cabac_checkbox.Checked = true;
                     referenceframes.Value = 3;
                     deblocking_strength.Enabled = true;
-                    deblocking_threshhold.Enabled = true;
+                    deblocking_threshold.Enabled = true;
                     break;
                 case 4:
                     deblocking_checkbox.Checked = true;
                     deblocking_strength.Value = 0;
-                    deblocking_threshhold.Value = 0;
+                    deblocking_threshold.Value = 0;
                     cabac_checkbox.Checked = true;
                     referenceframes.Value = 3;
                     deblocking_strength.Enabled = true;
-                    deblocking_threshhold.Enabled = true;
+                    deblocking_threshold.Enabled = true;
                     break;
                 case 5:
                     deblocking_checkbox.Checked = true;
                     deblocking_strength.Value = 0;
-                    deblocking_threshhold.Value = 0;
+                    deblocking_threshold.Value = 0;
                     cabac_checkbox.Checked = true;
                     referenceframes.Value = 3;
                     deblocking_strength.Enabled = true;
-                    deblocking_threshhold.Enabled = true;
+                    deblocking_threshold.Enabled = true;
                     break;
                 case 6:
                     deblocking_checkbox.Checked = true;
                     // This tune leaves strength and threshold at their current values and only
                     // disables them.
                     deblocking_strength.Enabled = false;
-                    deblocking_threshhold.Enabled = false;
+                    deblocking_threshold.Enabled = false;
                     cabac_checkbox.Checked = true;
                     referenceframes.Value = 3;
                     break;
                 case 7:
                     deblocking_checkbox.Checked = true;
                     deblocking_strength.Enabled = true;
-                    deblocking_threshhold.Enabled = true;
+                    deblocking_threshold.Enabled = true;
                     deblocking_strength.Value = -1;
-                    deblocking_threshhold.Value = -1;
+                    deblocking_threshold.Value = -1;
                     cabac_checkbox.Checked = true;
                     referenceframes.Value = 3;
                     break;
@@ -115,12 +115,12 @@ namespace x264
             if (deblocking_checkbox.Checked)
             {
                 deblocking_strength.Enabled = true;
-                deblocking_threshhold.Enabled = true;
+                deblocking_threshold.Enabled = true;
             }
             else
             {
                 deblocking_strength.Enabled = false;
-                deblocking_threshhold.Enabled = false;
+                deblocking_threshold.Enabled = false;
             }
         }
 
@@ -287,9 +287,9 @@ namespace x264
             {
                 // A deblock pair is written only if at least one value is not zero. A zero pair
                 // adds nothing.
-                if (deblocking_strength.Value != 0 || deblocking_threshhold.Value != 0)
+                if (deblocking_strength.Value != 0 || deblocking_threshold.Value != 0)
                 {
-                    arguments = arguments + "--deblock " + deblocking_strength.Value.ToString() + ":" + deblocking_threshhold.Value.ToString() + " ";
+                    arguments = arguments + "--deblock " + deblocking_strength.Value.ToString() + ":" + deblocking_threshold.Value.ToString() + " ";
                 }
             }
             if (deblocking_checkbox.Checked == false)
@@ -372,14 +372,14 @@ namespace x264
                 }
             }
 
-            if (adaptiveiframedecision_checkbos.Checked)
+            if (adaptiveiframedecision_checkbox.Checked)
             {
                 if (extraiframes.Value.Equals(40) == false)
                 {
                     arguments = arguments + "--scenecut " + extraiframes.Value.ToString() + " ";
                 }
             }
-            if (adaptiveiframedecision_checkbos.Checked == false)
+            if (adaptiveiframedecision_checkbox.Checked == false)
             {
                 arguments = arguments + "--no-scenecut ";
             }
@@ -789,7 +789,7 @@ namespace x264
                 arguments = arguments + "--psnr ";
             }
 
-            if (ssimcalculation_calculation.Checked)
+            if (ssimcalculation_checkbox.Checked)
             {
                 arguments = arguments + "--ssim ";
             }
@@ -895,12 +895,12 @@ namespace x264
             qpfile_address.Text = openFileDialog3.FileName;
         }
 
-        private void tittlebar_mouseup(object sender, MouseEventArgs e)
+        private void titlebar_mouseup(object sender, MouseEventArgs e)
         {
             drag = false;
         }
 
-        private void tittlebar_mousedown(object sender, MouseEventArgs e)
+        private void titlebar_mousedown(object sender, MouseEventArgs e)
         {
             drag = true;
             // The grab point is kept in client coordinates, so the drag keeps the cursor at the
@@ -908,7 +908,7 @@ namespace x264
             startPoint = e.Location;
         }
 
-        private void tittlebar_mousemove(object sender, MouseEventArgs e)
+        private void titlebar_mousemove(object sender, MouseEventArgs e)
         {
             if (drag)
             {

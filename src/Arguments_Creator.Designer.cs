@@ -28,7 +28,7 @@ namespace x264
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.tittle_bar = new System.Windows.Forms.Panel();
+            this.title_bar = new System.Windows.Forms.Panel();
             this.label6 = new System.Windows.Forms.Label();
             this.profiles = new System.Windows.Forms.ComboBox();
             this.Save = new System.Windows.Forms.Button();
@@ -41,7 +41,7 @@ namespace x264
             this.filename_input_extension = new System.Windows.Forms.ComboBox();
             this.label9 = new System.Windows.Forms.Label();
             this.output_filename_textbox = new System.Windows.Forms.TextBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.output_browse = new System.Windows.Forms.Button();
             this.filename_output_extension = new System.Windows.Forms.ComboBox();
             this.avc_groupbox = new System.Windows.Forms.GroupBox();
             this.label2 = new System.Windows.Forms.Label();
@@ -54,7 +54,7 @@ namespace x264
             this.threads_groupbox = new System.Windows.Forms.GroupBox();
             this.label3 = new System.Windows.Forms.Label();
             this.threads = new System.Windows.Forms.NumericUpDown();
-            this.adjusments_groupbox = new System.Windows.Forms.GroupBox();
+            this.adjustments_groupbox = new System.Windows.Forms.GroupBox();
             this.presetsettings = new System.Windows.Forms.Button();
             this.defaultsettings = new System.Windows.Forms.Button();
             this.presets = new System.Windows.Forms.GroupBox();
@@ -87,7 +87,7 @@ namespace x264
             this.label12 = new System.Windows.Forms.Label();
             this.deblocking_strength = new System.Windows.Forms.NumericUpDown();
             this.label13 = new System.Windows.Forms.Label();
-            this.deblocking_threshhold = new System.Windows.Forms.NumericUpDown();
+            this.deblocking_threshold = new System.Windows.Forms.NumericUpDown();
             this.cabac_checkbox = new System.Windows.Forms.CheckBox();
             this.bframes_groupbox = new System.Windows.Forms.GroupBox();
             this.label15 = new System.Windows.Forms.Label();
@@ -107,7 +107,7 @@ namespace x264
             this.other_groupbox = new System.Windows.Forms.GroupBox();
             this.label23 = new System.Windows.Forms.Label();
             this.referenceframes = new System.Windows.Forms.NumericUpDown();
-            this.adaptiveiframedecision_checkbos = new System.Windows.Forms.CheckBox();
+            this.adaptiveiframedecision_checkbox = new System.Windows.Forms.CheckBox();
             this.label22 = new System.Windows.Forms.Label();
             this.extraiframes = new System.Windows.Forms.NumericUpDown();
             this.label21 = new System.Windows.Forms.Label();
@@ -172,7 +172,7 @@ namespace x264
             this.label42 = new System.Windows.Forms.Label();
             this.subpixelrefinement = new System.Windows.Forms.ComboBox();
             this.chromame_checkbox = new System.Windows.Forms.CheckBox();
-            this.macroblocks_groubox = new System.Windows.Forms.GroupBox();
+            this.macroblocks_groupbox = new System.Windows.Forms.GroupBox();
             this.label43 = new System.Windows.Forms.Label();
             this.partitions = new System.Windows.Forms.ComboBox();
             this.adaptivedct_checkbox = new System.Windows.Forms.CheckBox();
@@ -207,7 +207,7 @@ namespace x264
             this.customcommands = new System.Windows.Forms.TextBox();
             this.inputoutput_groupbox = new System.Windows.Forms.GroupBox();
             this.psnrcalculation_checkbox = new System.Windows.Forms.CheckBox();
-            this.ssimcalculation_calculation = new System.Windows.Forms.CheckBox();
+            this.ssimcalculation_checkbox = new System.Windows.Forms.CheckBox();
             this.vui_groupbox = new System.Windows.Forms.GroupBox();
             this.fullrange_checkbox = new System.Windows.Forms.CheckBox();
             this.jobs_tabpage = new System.Windows.Forms.TabPage();
@@ -259,7 +259,7 @@ namespace x264
             this.tunings_groupbox.SuspendLayout();
             this.threads_groupbox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.threads)).BeginInit();
-            this.adjusments_groupbox.SuspendLayout();
+            this.adjustments_groupbox.SuspendLayout();
             this.presets.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.presetstatus_trackbar)).BeginInit();
             this.basic_groupbox.SuspendLayout();
@@ -270,7 +270,7 @@ namespace x264
             this.Frame_Type.SuspendLayout();
             this.h264features_groupbox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.deblocking_strength)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.deblocking_threshhold)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deblocking_threshold)).BeginInit();
             this.bframes_groupbox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.number_of_bframes)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bframe_bias)).BeginInit();
@@ -309,7 +309,7 @@ namespace x264
             this.analysis.SuspendLayout();
             this.motionanalysis_groupbox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.merange)).BeginInit();
-            this.macroblocks_groubox.SuspendLayout();
+            this.macroblocks_groupbox.SuspendLayout();
             this.extra_groupbox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.psyrdstrength)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.psytrellistrength)).BeginInit();
@@ -331,16 +331,16 @@ namespace x264
             this.donation_groupbox.SuspendLayout();
             this.SuspendLayout();
             // 
-            // tittle_bar
+            // title_bar
             // 
-            this.tittle_bar.BackColor = System.Drawing.Color.Black;
-            this.tittle_bar.Location = new System.Drawing.Point(0, 0);
-            this.tittle_bar.Name = "tittle_bar";
-            this.tittle_bar.Size = new System.Drawing.Size(800, 75);
-            this.tittle_bar.TabIndex = 0;
-            this.tittle_bar.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tittlebar_mousedown);
-            this.tittle_bar.MouseMove += new System.Windows.Forms.MouseEventHandler(this.tittlebar_mousemove);
-            this.tittle_bar.MouseUp += new System.Windows.Forms.MouseEventHandler(this.tittlebar_mouseup);
+            this.title_bar.BackColor = System.Drawing.Color.Black;
+            this.title_bar.Location = new System.Drawing.Point(0, 0);
+            this.title_bar.Name = "title_bar";
+            this.title_bar.Size = new System.Drawing.Size(800, 75);
+            this.title_bar.TabIndex = 0;
+            this.title_bar.MouseDown += new System.Windows.Forms.MouseEventHandler(this.titlebar_mousedown);
+            this.title_bar.MouseMove += new System.Windows.Forms.MouseEventHandler(this.titlebar_mousemove);
+            this.title_bar.MouseUp += new System.Windows.Forms.MouseEventHandler(this.titlebar_mouseup);
             // 
             // label6
             // 
@@ -406,12 +406,12 @@ namespace x264
             this.main.Controls.Add(this.filename_input_extension);
             this.main.Controls.Add(this.label9);
             this.main.Controls.Add(this.output_filename_textbox);
-            this.main.Controls.Add(this.button1);
+            this.main.Controls.Add(this.output_browse);
             this.main.Controls.Add(this.filename_output_extension);
             this.main.Controls.Add(this.avc_groupbox);
             this.main.Controls.Add(this.tunings_groupbox);
             this.main.Controls.Add(this.threads_groupbox);
-            this.main.Controls.Add(this.adjusments_groupbox);
+            this.main.Controls.Add(this.adjustments_groupbox);
             this.main.Controls.Add(this.presets);
             this.main.Controls.Add(this.basic_groupbox);
             this.main.Controls.Add(this.done);
@@ -480,14 +480,14 @@ namespace x264
             this.output_filename_textbox.DragDrop += new System.Windows.Forms.DragEventHandler(this.output_filename_textbox_DragDrop);
             this.output_filename_textbox.DragEnter += new System.Windows.Forms.DragEventHandler(this.output_filename_textbox_DragEnter);
             // 
-            // button1
+            // output_browse
             // 
-            this.button1.Location = new System.Drawing.Point(575, 40);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(80, 25);
-            this.button1.TabIndex = 6;
-            this.button1.Text = "Browse...";
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.output_browse.Location = new System.Drawing.Point(575, 40);
+            this.output_browse.Name = "output_browse";
+            this.output_browse.Size = new System.Drawing.Size(80, 25);
+            this.output_browse.TabIndex = 6;
+            this.output_browse.Text = "Browse...";
+            this.output_browse.Click += new System.EventHandler(this.output_browse_Click);
             // 
             // filename_output_extension
             // 
@@ -631,15 +631,15 @@ namespace x264
             this.threads.Size = new System.Drawing.Size(80, 20);
             this.threads.TabIndex = 1;
             // 
-            // adjusments_groupbox
+            // adjustments_groupbox
             // 
-            this.adjusments_groupbox.Controls.Add(this.presetsettings);
-            this.adjusments_groupbox.Controls.Add(this.defaultsettings);
-            this.adjusments_groupbox.Location = new System.Drawing.Point(630, 75);
-            this.adjusments_groupbox.Name = "adjusments_groupbox";
-            this.adjusments_groupbox.Size = new System.Drawing.Size(150, 85);
-            this.adjusments_groupbox.TabIndex = 11;
-            this.adjusments_groupbox.Text = "Settings";
+            this.adjustments_groupbox.Controls.Add(this.presetsettings);
+            this.adjustments_groupbox.Controls.Add(this.defaultsettings);
+            this.adjustments_groupbox.Location = new System.Drawing.Point(630, 75);
+            this.adjustments_groupbox.Name = "adjustments_groupbox";
+            this.adjustments_groupbox.Size = new System.Drawing.Size(150, 85);
+            this.adjustments_groupbox.TabIndex = 11;
+            this.adjustments_groupbox.Text = "Settings";
             // 
             // presetsettings
             // 
@@ -923,7 +923,7 @@ namespace x264
             this.h264features_groupbox.Controls.Add(this.label12);
             this.h264features_groupbox.Controls.Add(this.deblocking_strength);
             this.h264features_groupbox.Controls.Add(this.label13);
-            this.h264features_groupbox.Controls.Add(this.deblocking_threshhold);
+            this.h264features_groupbox.Controls.Add(this.deblocking_threshold);
             this.h264features_groupbox.Controls.Add(this.cabac_checkbox);
             this.h264features_groupbox.Location = new System.Drawing.Point(10, 10);
             this.h264features_groupbox.Name = "h264features_groupbox";
@@ -967,14 +967,14 @@ namespace x264
             this.label13.TabIndex = 3;
             this.label13.Text = "Threshold:";
             // 
-            // deblocking_threshhold
+            // deblocking_threshold
             // 
-            this.deblocking_threshhold.Location = new System.Drawing.Point(130, 77);
-            this.deblocking_threshhold.Maximum = 6;
-            this.deblocking_threshhold.Minimum = -6;
-            this.deblocking_threshhold.Name = "deblocking_threshhold";
-            this.deblocking_threshhold.Size = new System.Drawing.Size(60, 20);
-            this.deblocking_threshhold.TabIndex = 4;
+            this.deblocking_threshold.Location = new System.Drawing.Point(130, 77);
+            this.deblocking_threshold.Maximum = 6;
+            this.deblocking_threshold.Minimum = -6;
+            this.deblocking_threshold.Name = "deblocking_threshold";
+            this.deblocking_threshold.Size = new System.Drawing.Size(60, 20);
+            this.deblocking_threshold.TabIndex = 4;
             // 
             // cabac_checkbox
             // 
@@ -1138,7 +1138,7 @@ namespace x264
             // 
             this.other_groupbox.Controls.Add(this.label23);
             this.other_groupbox.Controls.Add(this.referenceframes);
-            this.other_groupbox.Controls.Add(this.adaptiveiframedecision_checkbos);
+            this.other_groupbox.Controls.Add(this.adaptiveiframedecision_checkbox);
             this.other_groupbox.Controls.Add(this.label22);
             this.other_groupbox.Controls.Add(this.extraiframes);
             this.other_groupbox.Controls.Add(this.label21);
@@ -1167,15 +1167,15 @@ namespace x264
             this.referenceframes.TabIndex = 1;
             this.referenceframes.Value = 3;
             // 
-            // adaptiveiframedecision_checkbos
+            // adaptiveiframedecision_checkbox
             // 
-            this.adaptiveiframedecision_checkbos.AutoSize = true;
-            this.adaptiveiframedecision_checkbos.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.adaptiveiframedecision_checkbos.Checked = true;
-            this.adaptiveiframedecision_checkbos.Location = new System.Drawing.Point(10, 50);
-            this.adaptiveiframedecision_checkbos.Name = "adaptiveiframedecision_checkbos";
-            this.adaptiveiframedecision_checkbos.TabIndex = 2;
-            this.adaptiveiframedecision_checkbos.Text = "Adaptive I-frame decision";
+            this.adaptiveiframedecision_checkbox.AutoSize = true;
+            this.adaptiveiframedecision_checkbox.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.adaptiveiframedecision_checkbox.Checked = true;
+            this.adaptiveiframedecision_checkbox.Location = new System.Drawing.Point(10, 50);
+            this.adaptiveiframedecision_checkbox.Name = "adaptiveiframedecision_checkbox";
+            this.adaptiveiframedecision_checkbox.TabIndex = 2;
+            this.adaptiveiframedecision_checkbox.Text = "Adaptive I-frame decision";
             // 
             // label22
             // 
@@ -1716,7 +1716,7 @@ namespace x264
             // analysis
             // 
             this.analysis.Controls.Add(this.motionanalysis_groupbox);
-            this.analysis.Controls.Add(this.macroblocks_groubox);
+            this.analysis.Controls.Add(this.macroblocks_groupbox);
             this.analysis.Controls.Add(this.extra_groupbox);
             this.analysis.Controls.Add(this.bluray_groupbox);
             this.analysis.Name = "analysis";
@@ -1816,21 +1816,21 @@ namespace x264
             this.chromame_checkbox.TabIndex = 6;
             this.chromame_checkbox.Text = "Chroma motion estimation";
             // 
-            // macroblocks_groubox
+            // macroblocks_groupbox
             // 
-            this.macroblocks_groubox.Controls.Add(this.label43);
-            this.macroblocks_groubox.Controls.Add(this.partitions);
-            this.macroblocks_groubox.Controls.Add(this.adaptivedct_checkbox);
-            this.macroblocks_groubox.Controls.Add(this.i44_checkbox);
-            this.macroblocks_groubox.Controls.Add(this.p44_checkbox);
-            this.macroblocks_groubox.Controls.Add(this.i88_checkbox);
-            this.macroblocks_groubox.Controls.Add(this.p88_checkbox);
-            this.macroblocks_groubox.Controls.Add(this.b88_checkbox);
-            this.macroblocks_groubox.Location = new System.Drawing.Point(10, 155);
-            this.macroblocks_groubox.Name = "macroblocks_groubox";
-            this.macroblocks_groubox.Size = new System.Drawing.Size(380, 110);
-            this.macroblocks_groubox.TabIndex = 1;
-            this.macroblocks_groubox.Text = "Macroblocks";
+            this.macroblocks_groupbox.Controls.Add(this.label43);
+            this.macroblocks_groupbox.Controls.Add(this.partitions);
+            this.macroblocks_groupbox.Controls.Add(this.adaptivedct_checkbox);
+            this.macroblocks_groupbox.Controls.Add(this.i44_checkbox);
+            this.macroblocks_groupbox.Controls.Add(this.p44_checkbox);
+            this.macroblocks_groupbox.Controls.Add(this.i88_checkbox);
+            this.macroblocks_groupbox.Controls.Add(this.p88_checkbox);
+            this.macroblocks_groupbox.Controls.Add(this.b88_checkbox);
+            this.macroblocks_groupbox.Location = new System.Drawing.Point(10, 155);
+            this.macroblocks_groupbox.Name = "macroblocks_groupbox";
+            this.macroblocks_groupbox.Size = new System.Drawing.Size(380, 110);
+            this.macroblocks_groupbox.TabIndex = 1;
+            this.macroblocks_groupbox.Text = "Macroblocks";
             // 
             // label43
             // 
@@ -2134,7 +2134,7 @@ namespace x264
             // inputoutput_groupbox
             // 
             this.inputoutput_groupbox.Controls.Add(this.psnrcalculation_checkbox);
-            this.inputoutput_groupbox.Controls.Add(this.ssimcalculation_calculation);
+            this.inputoutput_groupbox.Controls.Add(this.ssimcalculation_checkbox);
             this.inputoutput_groupbox.Location = new System.Drawing.Point(10, 195);
             this.inputoutput_groupbox.Name = "inputoutput_groupbox";
             this.inputoutput_groupbox.Size = new System.Drawing.Size(380, 75);
@@ -2149,13 +2149,13 @@ namespace x264
             this.psnrcalculation_checkbox.TabIndex = 0;
             this.psnrcalculation_checkbox.Text = "Calculate PSNR";
             // 
-            // ssimcalculation_calculation
+            // ssimcalculation_checkbox
             // 
-            this.ssimcalculation_calculation.AutoSize = true;
-            this.ssimcalculation_calculation.Location = new System.Drawing.Point(10, 47);
-            this.ssimcalculation_calculation.Name = "ssimcalculation_calculation";
-            this.ssimcalculation_calculation.TabIndex = 1;
-            this.ssimcalculation_calculation.Text = "Calculate SSIM";
+            this.ssimcalculation_checkbox.AutoSize = true;
+            this.ssimcalculation_checkbox.Location = new System.Drawing.Point(10, 47);
+            this.ssimcalculation_checkbox.Name = "ssimcalculation_checkbox";
+            this.ssimcalculation_checkbox.TabIndex = 1;
+            this.ssimcalculation_checkbox.Text = "Calculate SSIM";
             // 
             // vui_groupbox
             // 
@@ -2467,7 +2467,7 @@ namespace x264
             // Arguments_Creator
             // 
             this.ClientSize = new System.Drawing.Size(800, 600);
-            this.Controls.Add(this.tittle_bar);
+            this.Controls.Add(this.title_bar);
             this.Controls.Add(this.label6);
             this.Controls.Add(this.profiles);
             this.Controls.Add(this.Save);
@@ -2515,8 +2515,8 @@ namespace x264
             ((System.ComponentModel.ISupportInitialize)(this.psyrdstrength)).EndInit();
             this.extra_groupbox.ResumeLayout(false);
             this.extra_groupbox.PerformLayout();
-            this.macroblocks_groubox.ResumeLayout(false);
-            this.macroblocks_groubox.PerformLayout();
+            this.macroblocks_groupbox.ResumeLayout(false);
+            this.macroblocks_groupbox.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.merange)).EndInit();
             this.motionanalysis_groupbox.ResumeLayout(false);
             this.motionanalysis_groupbox.PerformLayout();
@@ -2566,7 +2566,7 @@ namespace x264
             ((System.ComponentModel.ISupportInitialize)(this.number_of_bframes)).EndInit();
             this.bframes_groupbox.ResumeLayout(false);
             this.bframes_groupbox.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.deblocking_threshhold)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deblocking_threshold)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.deblocking_strength)).EndInit();
             this.h264features_groupbox.ResumeLayout(false);
             this.h264features_groupbox.PerformLayout();
@@ -2581,8 +2581,8 @@ namespace x264
             ((System.ComponentModel.ISupportInitialize)(this.presetstatus_trackbar)).EndInit();
             this.presets.ResumeLayout(false);
             this.presets.PerformLayout();
-            this.adjusments_groupbox.ResumeLayout(false);
-            this.adjusments_groupbox.PerformLayout();
+            this.adjustments_groupbox.ResumeLayout(false);
+            this.adjustments_groupbox.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.threads)).EndInit();
             this.threads_groupbox.ResumeLayout(false);
             this.threads_groupbox.PerformLayout();
@@ -2624,14 +2624,14 @@ namespace x264
             force_constant_qp.Value = 0;
             deblocking_checkbox.Checked = true;
             deblocking_strength.Value = 0;
-            deblocking_threshhold.Value = 0;
+            deblocking_threshold.Value = 0;
             cabac_checkbox.Checked = true;
             max_gopsize.Value = 250;
             min_gopsize.Value = 25;
             referenceframes.Value = 3;
             extraiframes.Value = 40;
             encodeinterlaced_checkbox.Checked = false;
-            adaptiveiframedecision_checkbos.Checked = true;
+            adaptiveiframedecision_checkbox.Checked = true;
             weighted_prediction_for_bframes_checkbox.Checked = true;
             number_of_bframes.Value = 3;
             bframe_bias.Value = 0;
@@ -2657,7 +2657,7 @@ namespace x264
             psyrdstrength.Value = 1.0m;
             psytrellistrength.Value = 0;
             nomixedreferenceframes_checkbox.Checked = nodctdecimation_checkbox.Checked = nofastpskip_checkbox.Checked = nopsyvisualenhancements_checkbox.Checked = useexcessunitdelimiters_checkbox.Checked = addnalhrdparameters_checkbox.Checked = false;
-            fullrange_checkbox.Checked = psnrcalculation_checkbox.Checked = ssimcalculation_calculation.Checked = false;
+            fullrange_checkbox.Checked = psnrcalculation_checkbox.Checked = ssimcalculation_checkbox.Checked = false;
         }
 
         /// <summary>
@@ -3038,7 +3038,7 @@ namespace x264
             profile.X264Trellis = trellis.SelectedIndex;
             profile.NbRefFrames = referenceframes.Value;
             profile.AlphaDeblock = deblocking_strength.Value;
-            profile.BetaDeblock = deblocking_threshhold.Value;
+            profile.BetaDeblock = deblocking_threshold.Value;
             profile.SubPelRefinement = subpixelrefinement.SelectedIndex;
             profile.MaxQuantDelta = delta_quantizer.Value;
             profile.BframePredictionMode = mvpredictionmode.SelectedIndex;
@@ -3080,7 +3080,7 @@ namespace x264
             profile.I8x8mv = i88_checkbox.Checked;
             profile.P4x4mv = p44_checkbox.Checked;
             profile.AdaptiveDCT = adaptivedct_checkbox.Checked;
-            profile.SSIMCalculation = ssimcalculation_calculation.Checked;
+            profile.SSIMCalculation = ssimcalculation_checkbox.Checked;
 
             if (quality_based_vbr.Value.Equals(0) && quality_based_vbr.Enabled || force_constant_qp.Value.Equals(0) && force_constant_qp.Enabled)
             {
@@ -3104,7 +3104,7 @@ namespace x264
             }
 
             profile.NoPsy = nopsyvisualenhancements_checkbox.Checked;
-            profile.Scenecut = adaptiveiframedecision_checkbos.Checked;
+            profile.Scenecut = adaptiveiframedecision_checkbox.Checked;
             profile.X264Nalhrd = addnalhrdparameters_checkbox.Checked;
             profile.X264Aud = useexcessunitdelimiters_checkbox.Checked;
             profile.SlicesNb = numberofslicesperframe.Value;
@@ -3222,7 +3222,7 @@ namespace x264
 
             if (!profile.BetaDeblock.Equals(-1))
             {
-                deblocking_threshhold.Value = profile.BetaDeblock;
+                deblocking_threshold.Value = profile.BetaDeblock;
             }
 
             subpixelrefinement.SelectedIndex = profile.SubPelRefinement;
@@ -3293,7 +3293,7 @@ namespace x264
             i88_checkbox.Checked = profile.I8x8mv;
             p44_checkbox.Checked = profile.P4x4mv;
             adaptivedct_checkbox.Checked = profile.AdaptiveDCT;
-            ssimcalculation_calculation.Checked = profile.SSIMCalculation;
+            ssimcalculation_checkbox.Checked = profile.SSIMCalculation;
             quantizermatrices.Text = profile.QuantizerMatrix;
             if (profile.QuantizerMatrixType > 2)
             {
@@ -3317,7 +3317,7 @@ namespace x264
             }
 
             nopsyvisualenhancements_checkbox.Checked = profile.NoPsy;
-            adaptiveiframedecision_checkbos.Checked = profile.Scenecut;
+            adaptiveiframedecision_checkbox.Checked = profile.Scenecut;
             addnalhrdparameters_checkbox.Checked = profile.X264Nalhrd;
             useexcessunitdelimiters_checkbox.Checked = profile.X264Aud;
             numberofslicesperframe.Value = profile.SlicesNb;

@@ -74,9 +74,9 @@ namespace x264
             marg.Right = 0;//Right
             marg.Bottom = 0;//Bottom
             
-            this.Paint+=new PaintEventHandler(Form1_Paint);//Event handler
+            this.Paint+=new PaintEventHandler(Arguments_Creator_Paint);//Event handler
             
-            // The extended frame must match marg.Top, because Form1_Paint fills exactly that
+            // The extended frame must match marg.Top, because Arguments_Creator_Paint fills exactly that
             // height with black. Black is drawn as transparent glass by DWM, so a mismatch leaves
             // an opaque band or an uncovered strip.
             VistaApi.DwmExtendFrameIntoClientArea(this.Handle, ref marg);
@@ -97,7 +97,7 @@ namespace x264
         }
         
        
-        private void Form1_Paint(object sender, PaintEventArgs e)
+        private void Arguments_Creator_Paint(object sender, PaintEventArgs e)
         {
         	Brush blackBrush = new SolidBrush(Color.Black);
             Graphics g = e.Graphics;
@@ -119,9 +119,9 @@ namespace x264
        /// This compares two decimals exactly. Decimal subtraction has no rounding here, so 1.40 and
        /// 1.4 compare equal.
        /// </summary>
-       private bool isequal(decimal _in, decimal _out)
+       private bool isequal(decimal first, decimal second)
        {
-       		if(_in - _out == 0) { return true; }
+       		if(first - second == 0) { return true; }
        		else return false;
        }
        
@@ -271,7 +271,7 @@ namespace x264
 		            force_constant_qp.Value = 0;
 		            deblocking_checkbox.Checked = true;
 		            deblocking_strength.Value = 0;
-		            deblocking_threshhold.Value = 0;
+		            deblocking_threshold.Value = 0;
 		            //----------------------
 		            cabac_checkbox.Checked = true;
 		            max_gopsize.Value = 250;
@@ -279,7 +279,7 @@ namespace x264
 		            referenceframes.Value = 3; //OfferedInRange 0 - 16 BUT (X264_REF_MAX = 16) 
 		            extraiframes.Value = 40;
 		            encodeinterlaced_checkbox.Checked = false;
-		            adaptiveiframedecision_checkbos.Checked = true;// FilterIs ON If We Write nothing 
+		            adaptiveiframedecision_checkbox.Checked = true;// FilterIs ON If We Write nothing 
 		            weighted_prediction_for_bframes_checkbox.Checked = true;
 		            number_of_bframes.Value = 3; //0 - 16	
 		            bframe_bias.Value = 0;
@@ -314,7 +314,7 @@ namespace x264
 		            addnalhrdparameters_checkbox.Checked = false;
 		            fullrange_checkbox.Checked =  false;
 		            psnrcalculation_checkbox.Checked = false;
-		            ssimcalculation_calculation.Checked = false;
+		            ssimcalculation_checkbox.Checked = false;
 		            break;                       	
             	}
             	case 5: 
@@ -819,7 +819,7 @@ namespace x264
 			
        }
 
-       private void button1_Click(object sender, EventArgs e)
+       private void output_browse_Click(object sender, EventArgs e)
        {
         	saveFileDialog1.ShowDialog();
         	

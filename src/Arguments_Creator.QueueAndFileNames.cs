@@ -14,9 +14,9 @@ namespace x264
             DirectoryInfo dir = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Blaze\jobs\");
             FileInfo[] fiArr;
             fiArr = dir.GetFiles();
-            foreach (FileInfo FolderName in fiArr)
+            foreach (FileInfo file in fiArr)
             {
-                FolderName.Delete();
+                file.Delete();
             }
             queue.Items.Clear();
         }

@@ -53,7 +53,7 @@ namespace x264
         private System.Windows.Forms.TabPage main;
         private System.Windows.Forms.ComboBox filename_input_extension;
         private System.Windows.Forms.ComboBox filename_output_extension;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button output_browse;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.ComboBox tune;
         private System.Windows.Forms.Label label4;
@@ -76,7 +76,7 @@ namespace x264
         private System.Windows.Forms.NumericUpDown numberofslicesperframe;
         private System.Windows.Forms.Label label24;
         private System.Windows.Forms.GroupBox other_groupbox;
-        private System.Windows.Forms.CheckBox adaptiveiframedecision_checkbos;
+        private System.Windows.Forms.CheckBox adaptiveiframedecision_checkbox;
         private System.Windows.Forms.Label label21;
         private System.Windows.Forms.ComboBox pframeweightedprediction;
         private System.Windows.Forms.NumericUpDown extraiframes;
@@ -100,7 +100,7 @@ namespace x264
         private System.Windows.Forms.Label label15;
         private System.Windows.Forms.CheckBox weighted_prediction_for_bframes_checkbox;
         private System.Windows.Forms.GroupBox h264features_groupbox;
-        private System.Windows.Forms.NumericUpDown deblocking_threshhold;
+        private System.Windows.Forms.NumericUpDown deblocking_threshold;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.CheckBox cabac_checkbox;
         private System.Windows.Forms.NumericUpDown deblocking_strength;
@@ -160,7 +160,7 @@ namespace x264
         private System.Windows.Forms.Label label45;
         private System.Windows.Forms.ComboBox mvpredictionmode;
         private System.Windows.Forms.Label label44;
-        private System.Windows.Forms.GroupBox macroblocks_groubox;
+        private System.Windows.Forms.GroupBox macroblocks_groupbox;
         private System.Windows.Forms.CheckBox b88_checkbox;
         private System.Windows.Forms.CheckBox p88_checkbox;
         private System.Windows.Forms.CheckBox i88_checkbox;
@@ -222,7 +222,7 @@ namespace x264
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;
         private System.Windows.Forms.OpenFileDialog openFileDialog2;
         private System.Windows.Forms.CheckBox forceconstantqp_checkbox;
-        private System.Windows.Forms.Panel tittle_bar;
+        private System.Windows.Forms.Panel title_bar;
         private System.Windows.Forms.TabPage miscellaneous;
         private System.Windows.Forms.GroupBox useqpfile_groupbox;
         private System.Windows.Forms.Button browse_qpfile;
@@ -234,11 +234,11 @@ namespace x264
         /// </summary>
         private System.Windows.Forms.TextBox customcommands;
         private System.Windows.Forms.OpenFileDialog openFileDialog3;
-        private System.Windows.Forms.GroupBox adjusments_groupbox;
+        private System.Windows.Forms.GroupBox adjustments_groupbox;
         private System.Windows.Forms.Button presetsettings;
         private System.Windows.Forms.Button defaultsettings;
         private System.Windows.Forms.GroupBox inputoutput_groupbox;
-        private System.Windows.Forms.CheckBox ssimcalculation_calculation;
+        private System.Windows.Forms.CheckBox ssimcalculation_checkbox;
         private System.Windows.Forms.CheckBox psnrcalculation_checkbox;
         private System.Windows.Forms.GroupBox vui_groupbox;
         private System.Windows.Forms.CheckBox fullrange_checkbox;

@@ -127,7 +127,7 @@ namespace x264.Tests
         public void TuneAndDeblockingSetTheirDependents()
         {
             Get<ComboBox>("tune").SelectedIndex = 2;
-            Assert.Equal(new decimal[] { 1, 1, 6 }, new[] { Value("deblocking_strength"), Value("deblocking_threshhold"), Value("referenceframes") });
+            Assert.Equal(new decimal[] { 1, 1, 6 }, new[] { Value("deblocking_strength"), Value("deblocking_threshold"), Value("referenceframes") });
             Get<ComboBox>("tune").SelectedIndex = 3;
             Assert.Contains("--deblock -2:-2 ", Queue("in.y4m", "out.mkv"));
             Get<ComboBox>("tune").SelectedIndex = 6;
@@ -135,7 +135,7 @@ namespace x264.Tests
 
             Get<CheckBox>("deblocking_checkbox").Checked = false;
             Get<CheckBox>("deblocking_checkbox").Checked = true;
-            Assert.True(Enabled("deblocking_strength") && Enabled("deblocking_threshhold"));
+            Assert.True(Enabled("deblocking_strength") && Enabled("deblocking_threshold"));
             Get<CheckBox>("deblocking_checkbox").Checked = false;
             Assert.False(Enabled("deblocking_strength"));
             Assert.Contains("--no-deblock ", Queue("in.y4m", "out.mkv"));

@@ -41,7 +41,7 @@ namespace x264.Tests
         public void TitleBarDragsTheWindowAndTheGlassBandIsPainted()
         {
             Open();
-            Panel titleBar = Get<Panel>("tittle_bar");
+            Panel titleBar = Get<Panel>("title_bar");
             Raise(titleBar, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
             Point screen = Window.PointToScreen(new Point(55, 25));
             Raise(titleBar, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 55, 25, 0));
