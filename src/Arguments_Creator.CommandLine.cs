@@ -460,7 +460,7 @@ namespace x264
             if (ipratio.Enabled)
             {
                 // The ratio is compared through isequal, not decimal Equals.
-                if (isequal(ipratio.Value, (decimal)1.40) == false)
+                if (isequal(ipratio.Value, 1.40m) == false)
                 {
                     arguments = arguments + "--ipratio " + ipratio.Value.ToString() + " ";
                 }
@@ -468,7 +468,7 @@ namespace x264
 
             if (pbratio.Enabled)
             {
-                if (isequal(pbratio.Value, (decimal)1.30) == false)
+                if (isequal(pbratio.Value, 1.30m) == false)
                 {
                     arguments = arguments + "--pbratio " + pbratio.Value.ToString() + " ";
                 }
@@ -500,7 +500,7 @@ namespace x264
 
             if (vbvinitialbuffer.Enabled)
             {
-                if (vbvinitialbuffer.Value.Equals((decimal)0.9) == false)
+                if (vbvinitialbuffer.Value.Equals(0.9m) == false)
                 {
                     arguments = arguments + "--vbv-init " + vbvinitialbuffer.Value.ToString() + " ";
                 }
@@ -508,7 +508,7 @@ namespace x264
 
             if (bitratevariance.Enabled)
             {
-                if (bitratevariance.Value.Equals((decimal)1.0) == false)
+                if (bitratevariance.Value.Equals(1.0m) == false)
                 {
                     arguments = arguments + "--ratetol " + bitratevariance.Value.ToString() + " ";
                 }
@@ -516,7 +516,7 @@ namespace x264
 
             if (quantizercompression.Enabled)
             {
-                if (quantizercompression.Value.Equals((decimal)0.6) == false)
+                if (quantizercompression.Value.Equals(0.6m) == false)
                 {
                     arguments = arguments + "--qcomp " + quantizercompression.Value.ToString() + " ";
                 }
@@ -532,7 +532,7 @@ namespace x264
 
             if (tempblurquantaftercc.Enabled)
             {
-                if (tempblurquantaftercc.Value.Equals((decimal)0.5) == false)
+                if (tempblurquantaftercc.Value.Equals(0.5m) == false)
                 {
                     arguments = arguments + "--qblur " + tempblurquantaftercc.Value.ToString() + " ";
                 }
@@ -596,7 +596,7 @@ namespace x264
 
             // The strength is written only when AQ is not off and the strength differs from 1.0.
             // The control is also enabled while AQ is not off, as a side effect of clicking done.
-            bool addaqstrength = adaptivequantizersmode.SelectedIndex != 0 && adaptivequantizersstrength.Value.Equals((decimal)1.0) == false;
+            bool addaqstrength = adaptivequantizersmode.SelectedIndex != 0 && adaptivequantizersstrength.Value.Equals(1.0m) == false;
             adaptivequantizersstrength.Enabled = adaptivequantizersmode.SelectedIndex != 0;
             if (addaqstrength)
             {
@@ -749,7 +749,7 @@ namespace x264
 
             // Both psy values are written as a pair whenever either one differs from its default,
             // 1.00 or 0.00.
-            if ((psyrdstrength.Enabled && psyrdstrength.Value.Equals((decimal)1.00) == false) || (psytrellistrength.Enabled && psytrellistrength.Value.Equals((decimal)0.00) == false))
+            if ((psyrdstrength.Enabled && psyrdstrength.Value.Equals(1.00m) == false) || (psytrellistrength.Enabled && psytrellistrength.Value.Equals(0.00m) == false))
             {
                 arguments = arguments + "--psy-rd " + psyrdstrength.Value.ToString() + ":" + psytrellistrength.Value.ToString() + " ";
             }

@@ -12,9 +12,7 @@ namespace x264
             // Every file in the jobs folder is deleted, not only job files, and then the list is
             // emptied. If the folder is missing, GetFiles throws before the list is touched.
             DirectoryInfo dir = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Blaze\jobs\");
-            FileInfo[] fiArr;
-            fiArr = dir.GetFiles();
-            foreach (FileInfo file in fiArr)
+            foreach (FileInfo file in dir.GetFiles())
             {
                 file.Delete();
             }
@@ -35,7 +33,6 @@ namespace x264
         public int WaitingIndex(int i)
         {
             int index = 0;
-            int working_i = i;
             for (int q = 0; q <= queue.Items.Count - 1; q++)
             {
 
@@ -43,8 +40,8 @@ namespace x264
                 // match what the status menu items write.
                 if (queue.Items[q].SubItems[3].Text.Equals("Waiting"))
                 {
-                    working_i--;
-                    if (working_i == 0)
+                    i--;
+                    if (i == 0)
                     {
                         index = q;
                         break;
